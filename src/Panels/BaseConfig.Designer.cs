@@ -309,6 +309,7 @@ namespace MBusConfigurator.Panels
             // 
             this.Devices.DataSource = typeof(MBusConfigurator.Data.MbusSlave);
             this.Devices.PositionChanged += new System.EventHandler(this.Devices_PositionChanged);
+            this.Devices.CurrentChanged += new System.EventHandler(this.Devices_CurrentChanged);
             // 
             // textBox4
             // 

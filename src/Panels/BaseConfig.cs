@@ -401,6 +401,11 @@ namespace MBusConfigurator.Panels
 
         private void Devices_PositionChanged(object sender, EventArgs e)
         {
+            // Mono's ResetBindings raises PositionChanged even while list-change events are muted;
+            // that call comes from a refresh already running and would recurse without end.
+            if (!Devices.RaiseListChangedEvents)
+                return;
+
             Devices.RaiseListChangedEvents = false;
 
             if (((BindingSource)sender).Current is MbusSlave)
