@@ -272,13 +272,14 @@ namespace MBusConfigurator {
 
                 lock (_thisLock) {
                     if (_Client != null) {
-                        // Available can be zero, and the read then returns an empty array that is
-                        // skipped below.
-                        received = new byte[_Client.Available];
                         try {
+                            // Available can be zero, and the read then returns an empty array that is
+                            // skipped below.
+                            // On a closed client Available throws, which ends the loop.
+                            received = new byte[_Client.Available];
                             _Client.Client.Receive(received);
                         }
-                        catch (SocketException) {
+                        catch (Exception) {
                             if (_Client != null)
                                 _Client.Close();
                             break;
