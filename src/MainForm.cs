@@ -104,6 +104,10 @@ namespace MBusConfigurator
 
         private void bReadPrim_Click(object sender, EventArgs e)
         {
+            // Mono takes typed text into Value only on Enter or the arrows; the text shown counts.
+            decimal typed;
+            if (decimal.TryParse(udPrimAddr.Text, out typed))
+                udPrimAddr.Value = Math.Max(udPrimAddr.Minimum, Math.Min(udPrimAddr.Maximum, typed));
             _connector.ReadFromPrimary((byte)udPrimAddr.Value);
         }
 
@@ -124,10 +128,7 @@ namespace MBusConfigurator
                 device.ActualDateTime = DateTime.Now;
 
             if (_connector.Write(device))
-            {
-                bWrite.Enabled = false;
                 ReadAgain(device);
-            }
         }
 
         private void Config_ItemChanged(object sender, EventArgs e)
@@ -162,10 +163,13 @@ namespace MBusConfigurator
                 ReadAgain(device);
         }
 
-        /// <summary>Liest den Slave erneut, damit das Panel seinen neuen Stand zeigt.</summary>
+        /// <summary>
+        /// Liest den Slave erneut, damit das Panel seinen neuen Stand zeigt: unter der Adresse, die
+        /// er wirklich hat, nicht unter der, die im Panel steht.
+        /// </summary>
         private void ReadAgain(MbusSlave device)
         {
-            _connector.ReadFromSecondary(device.SekAddress.ToString("d8"));
+            _connector.ReadFromSecondary(device.OriginalSecondaryAddress.ToString("d8"));
         }
 
         #endregion
@@ -180,11 +184,11 @@ namespace MBusConfigurator
                 return;
             }
 
-            // A slave read again replaces its entry, found by its secondary address.
+            // A slave read again replaces its entry, found by the secondary address it really has.
             int index = baseConfig.Devices.Count;
             for (int n = 0; n < baseConfig.Devices.Count; n++)
             {
-                if (((MbusSlave)baseConfig.Devices[n]).SekAddress == device.SekAddress)
+                if (((MbusSlave)baseConfig.Devices[n]).OriginalSecondaryAddress == device.OriginalSecondaryAddress)
                     index = n;
             }
 
@@ -194,7 +198,11 @@ namespace MBusConfigurator
                 baseConfig.Devices.Add(device);
 
             baseConfig.Devices.Position = index;
+            baseConfig.CurrentItem = device;
             baseConfig.DeviceFound(device);
+            // The bound fields (addresses, automatic, dates) raise no ItemChanged, so Schreiben
+            // stays enabled while a slave is current.
+            bWrite.Enabled = true;
         }
 
         private void Connector_DeviceIdChanged(MbusSlave device, int oldPrim, int oldSec)

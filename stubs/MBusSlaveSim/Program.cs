@@ -1,6 +1,7 @@
 // Stand-in for M-Bus pulse-counter slaves behind a TCP gateway, so that the configurator's bus
-// jobs run without hardware. It codes the frames itself after shared/TELEGRAM.md and uses none
-// of the configurator's code.
+// jobs run without hardware. It codes the frames itself (M-Bus link layer, EN 13757-2, with the
+// RSP_UD records in the order the class comment of MbusSlave gives) and uses none of the
+// configurator's code.
 //
 //   mono MBusSlaveSim.exe PORT [PRIMARY:SECONDARY:VERSION ...]
 //
