@@ -199,12 +199,15 @@ namespace MBusConfigurator {
                         if (res.Address.ToString() == this._IPAddress && res.Port.ToString() == this._TcpPort) {
                             if (_Client.Connected)
                                 return true;
+                            _Client.Close();
                         }
                         else {
                             _Client.Close();
                         }
                     }
                 } catch (ObjectDisposedException) { }
+                // A client whose link has dropped has no remote end point any more.
+                catch (SocketException) { _Client.Close(); }
                 #endregion
 
                 Thread.Sleep(300); // prevent EtherRace from crashing when connecting too quickly
@@ -439,7 +442,16 @@ namespace MBusConfigurator {
             _timeout = new System.Threading.Timer(new TimerCallback(ComTimeout), null, Properties.Settings.Default.Timeout, -1);
 
             if (_Mode == EMode.TcpIp) {
-                _Client.Client.Send(data, 0, data.Length, SocketFlags.None);
+                try {
+                    _Client.Client.Send(data, 0, data.Length, SocketFlags.None);
+                }
+                catch (SocketException) {
+                    // The gateway dropped the link. The next send connects again.
+                    _timeout.Dispose();
+                    _timeout = null;
+                    RaiseError("Die Verbindung zu der Adresse " + this._IPAddress + ":" + _TcpPort + " wurde unterbrochen!");
+                    return false;
+                }
             }
             else {
                 _com.Write(data, 0, data.Length);

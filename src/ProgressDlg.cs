@@ -88,12 +88,13 @@ namespace MBusConfigurator
                 labPerc.Visible = false;
                 label1.Visible = false;
             }
-            labPerc.Text = pattern;
             // Reaching the maximum hides the window.
             if (bar.Value < bar.Maximum)
                 ShowAndCenter();
             else
                 Hide();
+            // Set after ShowAndCenter, which resets the pattern when it shows the window.
+            labPerc.Text = pattern;
             Application.DoEvents();
         }
 

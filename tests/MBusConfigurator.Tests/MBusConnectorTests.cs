@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using MBusConfigurator.Data;
 using Xunit;
@@ -29,6 +31,41 @@ namespace MBusConfigurator.Tests
                 Assert.Null(bus.Connector.ReadFromPrimary(7));
                 Assert.Equal(new[] { "Das MCount hat nicht geantwortet!" }, bus.Errors);
             }
+        }
+
+        [Fact]
+        public void ReadFromPrimary_SurvivesAClosedOrDroppedLink()
+        {
+            List<object> crashes = new List<object>();
+            UnhandledExceptionEventHandler crashed = (s, e) => crashes.Add(e.ExceptionObject);
+            AppDomain.CurrentDomain.UnhandledException += crashed;
+            TcpListener gateway = new TcpListener(IPAddress.Loopback, 0);
+            gateway.Start();
+            string port = ((IPEndPoint)gateway.LocalEndpoint).Port.ToString();
+            MBusConnector connector = new MBusConnector();
+            List<string> errors = new List<string>();
+            connector.Error += errors.Add;
+            connector.Mode = EMode.TcpIp;
+            connector.TcpIPAddr = "127.0.0.1";
+            connector.TcpPort = port;
+
+            // Setting the port closes the client while its receive thread still polls it.
+            Assert.True(connector.OpenConnection());
+            gateway.AcceptSocket();
+            connector.TcpPort = port;
+            Thread.Sleep(500);
+
+            // The gateway drops the link.
+            Assert.True(connector.OpenConnection());
+            gateway.AcceptSocket().Close();
+            gateway.Stop();
+            Assert.Null(connector.ReadFromPrimary(1));
+            Assert.Null(connector.ReadFromPrimary(1));
+
+            connector.Close();
+            AppDomain.CurrentDomain.UnhandledException -= crashed;
+            Assert.Empty(crashes);
+            Assert.Equal("Zu der Adresse 127.0.0.1:" + port + " konnte keine Verbindung hergestellt werden!", errors[errors.Count - 1]);
         }
 
         [Fact]
