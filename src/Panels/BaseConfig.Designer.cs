@@ -689,7 +689,7 @@ namespace MBusConfigurator.Panels
             this.lvValues.TabIndex = 21;
             this.lvValues.UseCompatibleStateImageBehavior = false;
             this.lvValues.View = System.Windows.Forms.View.Details;
-            this.lvValues.SubItemClicked += new ListViewEx.SubItemEventHandler(this.listViewEx1_SubItemClicked);
+            this.lvValues.SubItemClicked += new ListViewEx.SubItemEventHandler(this.lvValues_SubItemClicked);
             this.lvValues.SubItemEndEditing += new ListViewEx.SubItemEndEditingEventHandler(this.lvValues_SubItemEndEditing);
             // 
             // columnHeader5

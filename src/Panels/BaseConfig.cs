@@ -173,7 +173,7 @@ namespace MBusConfigurator.Panels
             }
         }
 
-        private void listViewEx1_SubItemClicked(object sender, ListViewEx.SubItemEventArgs e)
+        private void lvValues_SubItemClicked(object sender, ListViewEx.SubItemEventArgs e)
         {
             if (e.Item == null)
             {
@@ -432,12 +432,10 @@ namespace MBusConfigurator.Panels
 
         private void bSyncTimeSelection_Click(object sender, EventArgs e)
         {
-            DateTime newTime, curTime = dpAct.Value;
-
             // Seconds are set to 0, so the slave is synced to the full minute chosen in the date
             // and time pickers.
-            newTime = new DateTime(
-                curTime.Year,
+            DateTime newTime = new DateTime(
+                dpAct.Value.Year,
                 dpAct.Value.Month,
                 dpAct.Value.Day,
                 tpAct.Value.Hour,
