@@ -15,7 +15,7 @@ namespace MBusConfigurator.Panels
         private MbusSlave _device = null;
 
         private System.ComponentModel.IContainer components = null;
-        private NumericUpDown numericUpDown1;
+        private NumericUpDown udTeiler;
         private ListViewEx.ListViewEx lvConfig;
         private ColumnHeader columnHeader1;
         private ColumnHeader columnHeader2;
@@ -148,41 +148,40 @@ namespace MBusConfigurator.Panels
         {
             // all menu items 
             BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
-            FieldInfo[] finflds = this.GetType().GetFields(flags);
+            FieldInfo[] fields = this.GetType().GetFields(flags);
 
-            foreach (FieldInfo finfld in finflds)
+            foreach (FieldInfo field in fields)
             {
                 // Interested only in ToolStripMenuItem.
 
-                if (finfld.FieldType == typeof(ToolStripMenuItem))
+                if (field.FieldType == typeof(ToolStripMenuItem))
                 {
                     // Get menu item object
-                    ToolStripMenuItem tsmi = finfld.GetValue(this) as ToolStripMenuItem;
+                    ToolStripMenuItem menuItem = field.GetValue(this) as ToolStripMenuItem;
 
-                    if (tsmi != null)
+                    if (menuItem != null)
                     {
                         // Items without a Tag carry no code and cannot match.
-                        if (tsmi.Tag == null)
+                        if (menuItem.Tag == null)
                             continue;
 
                         // determine owner 
-                        if (tsmi.Owner != null && tsmi.Owner.Tag != null && tsmi.Owner.Tag.ToString() != filter)
+                        if (menuItem.Owner != null && menuItem.Owner.Tag != null && menuItem.Owner.Tag.ToString() != filter)
                             continue;
 
                         // Submenu entries such as the "Aktuell" group are owned by a dropdown
                         // without a Tag, so the filter is checked against the parent item instead.
-                        if (tsmi.OwnerItem != null && tsmi.OwnerItem.Tag != null && tsmi.OwnerItem.Tag.ToString() != filter)
+                        if (menuItem.OwnerItem != null && menuItem.OwnerItem.Tag != null && menuItem.OwnerItem.Tag.ToString() != filter)
                             continue;
 
                         int menuItemCode;
                         // Group items whose Tag is a letter fail the parse and are skipped, so
                         // they never match a code.
-                        if (int.TryParse(tsmi.Tag.ToString(), out menuItemCode))
+                        if (int.TryParse(menuItem.Tag.ToString(), out menuItemCode))
                         {
                             if (menuItemCode == code)
                             {
-                                string menuItemText = tsmi.Text;
-                                return menuItemText;
+                                return menuItem.Text;
                             }
                         }
                     }
@@ -284,7 +283,7 @@ namespace MBusConfigurator.Panels
                     break;
 
                 case 2:
-                    lvConfig.StartEditing(numericUpDown1, e.Item, e.SubItem);
+                    lvConfig.StartEditing(udTeiler, e.Item, e.SubItem);
                     break;
 
                 case 3:
@@ -310,7 +309,7 @@ namespace MBusConfigurator.Panels
                 ConfigValue val = (ConfigValue)e.Item.Tag;
                 // The number box allows only 1 to 10000, so the value always fits in a ushort and
                 // is never zero.
-                val.Teiler = (ushort)this.numericUpDown1.Value;
+                val.Teiler = (ushort)this.udTeiler.Value;
 
                 if (ItemChanged != null)
                     ItemChanged(this, new EventArgs());
@@ -343,7 +342,7 @@ namespace MBusConfigurator.Panels
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+            this.udTeiler = new System.Windows.Forms.NumericUpDown();
             this.lvConfig = new ListViewEx.ListViewEx();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
@@ -389,23 +388,23 @@ namespace MBusConfigurator.Panels
             this.löschenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kopierenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.umschaltenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udTeiler)).BeginInit();
             this.wirkungPopup.SuspendLayout();
             this.impulsPopup.SuspendLayout();
             this.bedingungPopup.SuspendLayout();
             this.aktionPopup.SuspendLayout();
             this.SuspendLayout();
             // 
-            // numericUpDown1
+            // udTeiler
             // 
-            this.numericUpDown1.Location = new System.Drawing.Point(153, 113);
-            this.numericUpDown1.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
-            this.numericUpDown1.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.numericUpDown1.Name = "numericUpDown1";
-            this.numericUpDown1.Size = new System.Drawing.Size(76, 20);
-            this.numericUpDown1.TabIndex = 8;
-            this.numericUpDown1.Value = new decimal(new int[] { 1, 0, 0, 0 });
-            this.numericUpDown1.Visible = false;
+            this.udTeiler.Location = new System.Drawing.Point(153, 113);
+            this.udTeiler.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
+            this.udTeiler.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.udTeiler.Name = "udTeiler";
+            this.udTeiler.Size = new System.Drawing.Size(76, 20);
+            this.udTeiler.TabIndex = 8;
+            this.udTeiler.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            this.udTeiler.Visible = false;
             // 
             // lvConfig
             // 
@@ -806,11 +805,11 @@ namespace MBusConfigurator.Panels
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.Controls.Add(this.numericUpDown1);
+            this.Controls.Add(this.udTeiler);
             this.Controls.Add(this.lvConfig);
             this.Name = "NewChannelConfig";
             this.Size = new System.Drawing.Size(654, 307);
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.udTeiler)).EndInit();
             this.wirkungPopup.ResumeLayout(false);
             this.impulsPopup.ResumeLayout(false);
             this.bedingungPopup.ResumeLayout(false);
