@@ -32,8 +32,8 @@ namespace MBusConfigurator
             this.bar = new System.Windows.Forms.ProgressBar();
             this.abortBut = new System.Windows.Forms.Button();
             this.labFound = new System.Windows.Forms.Label();
-            this.labPerc = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labPattern = new System.Windows.Forms.Label();
+            this.labLevel = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
@@ -64,25 +64,25 @@ namespace MBusConfigurator
             this.labFound.Text = "0";
             this.labFound.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // labPerc
+            // labPattern
             // 
-            this.labPerc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labPerc.Location = new System.Drawing.Point(194, 49);
-            this.labPerc.Name = "labPerc";
-            this.labPerc.Size = new System.Drawing.Size(94, 13);
-            this.labPerc.TabIndex = 3;
-            this.labPerc.Text = "label1";
-            this.labPerc.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labPattern.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labPattern.Location = new System.Drawing.Point(194, 49);
+            this.labPattern.Name = "labPattern";
+            this.labPattern.Size = new System.Drawing.Size(94, 13);
+            this.labPattern.TabIndex = 3;
+            this.labPattern.Text = "label1";
+            this.labPattern.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // label1
+            // labLevel
             // 
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label1.Location = new System.Drawing.Point(194, 36);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(94, 13);
-            this.label1.TabIndex = 4;
-            this.label1.Text = "Adressebene:";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labLevel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labLevel.Location = new System.Drawing.Point(194, 36);
+            this.labLevel.Name = "labLevel";
+            this.labLevel.Size = new System.Drawing.Size(94, 13);
+            this.labLevel.TabIndex = 4;
+            this.labLevel.Text = "Adressebene:";
+            this.labLevel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // label2
             // 
@@ -100,8 +100,8 @@ namespace MBusConfigurator
             this.ClientSize = new System.Drawing.Size(300, 81);
             this.ControlBox = false;
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.labPerc);
+            this.Controls.Add(this.labLevel);
+            this.Controls.Add(this.labPattern);
             this.Controls.Add(this.labFound);
             this.Controls.Add(this.abortBut);
             this.Controls.Add(this.bar);
@@ -120,8 +120,8 @@ namespace MBusConfigurator
         private System.Windows.Forms.ProgressBar bar;
         private System.Windows.Forms.Button abortBut;
         private System.Windows.Forms.Label labFound;
-        private System.Windows.Forms.Label labPerc;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labPattern;
+        private System.Windows.Forms.Label labLevel;
         private System.Windows.Forms.Label label2;
     }
 }

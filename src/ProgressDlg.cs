@@ -40,7 +40,7 @@ namespace MBusConfigurator
 
             labFound.Text = "0";
             labFound.Tag = 0;
-            labPerc.Text = "00000000";
+            labPattern.Text = "00000000";
             Show();
         }
 
@@ -80,13 +80,13 @@ namespace MBusConfigurator
             // shown and the found count drops its " / maximum" suffix.
             if (bar.Maximum >= 99999999)
             {
-                labPerc.Visible = true;
-                label1.Visible = true;
+                labPattern.Visible = true;
+                labLevel.Visible = true;
             }
             else
             {
-                labPerc.Visible = false;
-                label1.Visible = false;
+                labPattern.Visible = false;
+                labLevel.Visible = false;
             }
             // Reaching the maximum hides the window.
             if (bar.Value < bar.Maximum)
@@ -94,7 +94,7 @@ namespace MBusConfigurator
             else
                 Hide();
             // Set after ShowAndCenter, which resets the pattern when it shows the window.
-            labPerc.Text = pattern;
+            labPattern.Text = pattern;
             Application.DoEvents();
         }
 
