@@ -10,7 +10,7 @@ namespace MBusConfigurator.Data
 		/// </summary>
 		private byte[] _dataRef;
 		private int _dataIndex;
-		private int _OffSet = 0;
+		private int _offset = 0;
 
 		public UInt32 Value
 		{
@@ -18,23 +18,23 @@ namespace MBusConfigurator.Data
 			{
 				// Reads four bytes after the unit byte, so the buffer needs index+6+offset bytes;
 				// byte order follows BitConverter, little-endian on usual Windows machines.
-				return System.BitConverter.ToUInt32(_dataRef,_dataIndex+2+_OffSet);
+				return System.BitConverter.ToUInt32(_dataRef,_dataIndex+2+_offset);
 			}
 			set
 			{
 				byte[] valArray = System.BitConverter.GetBytes(value);
-				valArray.CopyTo(_dataRef,_dataIndex+2+_OffSet);
+				valArray.CopyTo(_dataRef,_dataIndex+2+_offset);
 			}
 		}
 		public byte Unit
 		{
 			get
 			{
-				return _dataRef[_dataIndex+1+_OffSet];
+				return _dataRef[_dataIndex+1+_offset];
 			}
 			set
 			{
-				_dataRef[_dataIndex+1+_OffSet] = value;
+				_dataRef[_dataIndex+1+_offset] = value;
 			}
 		}
 		public UInt32Value()
@@ -50,11 +50,11 @@ namespace MBusConfigurator.Data
 			{
 				// The newer telegram format shifts both the unit byte and the value one byte
 				// further.
-				_OffSet = 1;
+				_offset = 1;
 			}
 			else
 			{
-				_OffSet = 0;
+				_offset = 0;
 			}
 		}
 		public override string ToString()
@@ -73,24 +73,21 @@ namespace MBusConfigurator.Data
 			{
 				try
 				{
-					UInt32 _serial;
-					_serial = System.BitConverter.ToUInt32(_dataRef, _dataIndex + 2);
+					UInt32 serial = System.BitConverter.ToUInt32(_dataRef, _dataIndex + 2);
 					UInt32 year, month, sequence;
-					string _ret;
 					string sYear, sMonth, sSequence;
 					// Splits 32 bits as 6 year, 6 month, 6 sequence, 14 number; e.g. year 21,
 					// month 3, sequence 5, number 42 gives "0121-0305-0042".
-					year = (_serial & 0xFC000000) >> 26;
+					year = (serial & 0xFC000000) >> 26;
 					sYear = year.ToString("00");
-					month = (_serial & 0x03F00000) >> 20;
+					month = (serial & 0x03F00000) >> 20;
 					sMonth = month.ToString("00");
-					sequence = (_serial & 0x000FC000) >> 14;
+					sequence = (serial & 0x000FC000) >> 14;
 					sSequence = sequence.ToString("00");
-					UInt32 number = _serial & 0x00003FFF;
+					UInt32 number = serial & 0x00003FFF;
 					string sNumber = number.ToString("0000");
 
-					_ret = "01" + sYear + "-" + sMonth + sSequence + "-" + sNumber;
-					return _ret;
+					return "01" + sYear + "-" + sMonth + sSequence + "-" + sNumber;
 				}
 				catch
 				{
@@ -107,7 +104,7 @@ namespace MBusConfigurator.Data
 		}
 		public override string ToString()
 		{
-			return Value.ToString();
+			return Value;
 		}
 	}
 	class DateTimeValue
