@@ -306,9 +306,9 @@ namespace MBusConfigurator {
                 return false;
 
             string ValidIpAddressRegex = "^([1-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5])(\\.([0-9]|[1-9][0-9]|1[0-9][0-9]|2[0-4][0-9]|25[0-5])){3}$";
-            Regex x = new Regex(ValidIpAddressRegex);
+            Regex regex = new Regex(ValidIpAddressRegex);
 
-            return x.IsMatch(addr);
+            return regex.IsMatch(addr);
         }
 
         #endregion
@@ -481,28 +481,28 @@ namespace MBusConfigurator {
             if (data == null)
                 data = new byte[0];
 
-            byte[] x = new byte[data.Length + 9];
-            x[0] = 0x68;
+            byte[] frame = new byte[data.Length + 9];
+            frame[0] = 0x68;
             // The length byte counts the C, A and CI fields plus the data, and it appears twice as
             // the protocol requires. For example, 1 data byte gives a 10-byte frame with L = 4.
-            x[1] = (byte)(data.Length + 3);
-            x[2] = (byte)(data.Length + 3);
-            x[3] = 0x68;
+            frame[1] = (byte)(data.Length + 3);
+            frame[2] = (byte)(data.Length + 3);
+            frame[3] = 0x68;
             // 0x53 is the send-user-data control field.
-            x[4] = 0x53;
-            x[5] = primAdr;
-            x[6] = (byte)ci;
-            data.CopyTo(x, 7);
-            x[x.Length - 2] = 0; // checksum
+            frame[4] = 0x53;
+            frame[5] = primAdr;
+            frame[6] = (byte)ci;
+            data.CopyTo(frame, 7);
+            frame[frame.Length - 2] = 0; // checksum
 
             // The checksum is the sum of all bytes from the C field to the end of the data, modulo
             // 256. For example, C 0x53 + A 0xFD + CI 0x50 + 0x00 = 0x1A0, so the checksum is 0xA0.
-            for (int i = 4; i < x.Length - 2; i++) {
-                x[x.Length - 2] += (byte)x[i];
+            for (int i = 4; i < frame.Length - 2; i++) {
+                frame[frame.Length - 2] += frame[i];
             }
 
-            x[x.Length - 1] = 0x16;
-            return x;
+            frame[frame.Length - 1] = 0x16;
+            return frame;
         }
 
         /// <summary>Resets selfmade slave to factory settings (PriAddress = 0, SecAddress = (xxx)xxxx).</summary>
@@ -514,13 +514,8 @@ namespace MBusConfigurator {
             if (!SelectSlave(device))
                 return false;
 
-            byte primAddr = 0xFD;
-            EControlInfo ci = EControlInfo.AppReset;
-            byte[] x;
-
-            byte[] resetX = { 0x00 };
-            x = BuildLongFrame(primAddr, ci, resetX);
-            if (!SendData(x) || _response != Response.Ok) {
+            byte[] frame = BuildLongFrame(0xFD, EControlInfo.AppReset, new byte[] { 0x00 });
+            if (!SendData(frame) || _response != Response.Ok) {
                 SendDeselect();
                 return false;
             }
@@ -553,12 +548,12 @@ namespace MBusConfigurator {
 
             // The checksum of a short frame is C + A modulo 256. For example, 0x40 + 0xFD = 0x13D,
             // which gives 0x3D.
-            byte cks = (byte)((0x40) + priAddr);
-            byte[] x = { 0x10, 0x40, 0x00, 0x00, 0x16 };
-            x[2] = priAddr;
-            x[3] = cks;
+            byte cks = (byte)(0x40 + priAddr);
+            byte[] frame = { 0x10, 0x40, 0x00, 0x00, 0x16 };
+            frame[2] = priAddr;
+            frame[3] = cks;
 
-            SendData(x);
+            SendData(frame);
         }
 
         /// <summary>Sends the specified search pattern (e.g. 30 3A 32 47).</summary>
@@ -575,8 +570,8 @@ namespace MBusConfigurator {
                 searchPattern[i] = 0xFF;
             }
 
-            byte[] x = BuildLongFrame(0xFD, EControlInfo.SelectionOfSlaves, searchPattern);
-            if (!SendData(x))
+            byte[] frame = BuildLongFrame(0xFD, EControlInfo.SelectionOfSlaves, searchPattern);
+            if (!SendData(frame))
                 return Response.Invalid;
 
             // wait before doing anything after a split frame
@@ -624,11 +619,11 @@ namespace MBusConfigurator {
 
             // The status is taken before the deselect, because SendDeselect sends again and
             // overwrites _response.
-            Response x = SendSearchPattern(searchChar);
+            Response response = SendSearchPattern(searchChar);
 
             SendDeselect();
 
-            return x;
+            return response;
         }
 
         /// <summary>Reads data from a slave with a known primary address.</summary>
@@ -681,22 +676,22 @@ namespace MBusConfigurator {
                 string addrStr = secAddr.ToString().PadLeft(8, '0');
 
                 char[] patternChar = addrStr.ToCharArray();
-                Response x;
-                bool _doSelect = true; // first select the slave, then read its data
+                Response response;
+                bool doSelect = true; // first select the slave, then read its data
 
                 // This runs in two steps. The first pass selects the slave, and the second pass
                 // reads it through 0xFD. A status other than the four handled ones goes to
                 // continue and repeats the current step.
                 while (true) {
-                    if (_doSelect) {
-                        x = SendSearchPattern(patternChar);
+                    if (doSelect) {
+                        response = SendSearchPattern(patternChar);
                     }
                     else {
                         System.Threading.Thread.Sleep(300);
-                        x = Read(0xFD); // read telegram of the selected slave with fixed prim addr
+                        response = Read(0xFD); // read telegram of the selected slave with fixed prim addr
                     }
 
-                    switch (x) {
+                    switch (response) {
                         case Response.Ok:
                             break;
                         case Response.Timeout:
@@ -714,9 +709,9 @@ namespace MBusConfigurator {
 
                     // The loop ends only after a successful read. A successful select only
                     // switches to reading.
-                    if (!_doSelect)
+                    if (!doSelect)
                         break;
-                    _doSelect = false;
+                    doSelect = false;
                 }
 
                 return _reportedDataset;
@@ -731,11 +726,11 @@ namespace MBusConfigurator {
         private Response Read(byte primId) {
             // Short frame with the request-data control field 0x7B. For example, address 0xFD
             // gives the checksum 0x7B + 0xFD = 0x178, which becomes 0x78.
-            byte[] x = { 0x10, 0x7B, 0x00, 0x00, 0x16 };
-            x[2] = primId;
-            x[3] = (byte)(primId + 0x7B);
+            byte[] frame = { 0x10, 0x7B, 0x00, 0x00, 0x16 };
+            frame[2] = primId;
+            frame[3] = (byte)(primId + 0x7B);
 
-            if (!SendData(x))
+            if (!SendData(frame))
                 return Response.Invalid;
 
             // callback to add device in place where search for single id is invoked (i.e. does NOT work for primary address widcard search)
@@ -752,22 +747,22 @@ namespace MBusConfigurator {
         /// <returns><code>true</code>, if no error occured sending the data, <code>false</code> otherwise.</returns>
         public bool WriteDateTime(MbusSlave device, DateTime dt) {
             // DIF 0x04, VIF 0x6D: date and time (type F)
-            byte[] x = new byte[6];
+            byte[] payload = new byte[6];
 
-            x[0] = 0x04;
-            x[1] = 0x6D;
+            payload[0] = 0x04;
+            payload[1] = 0x6D;
 
-            // The constructor takes x by reference and the value is set through it, so the
+            // The constructor takes payload by reference and the value is set through it, so the
             // timestamp ends up in the 4 bytes after the DIF and VIF.
-            DateTimeValue val = new DateTimeValue(ref x, 0);
+            DateTimeValue val = new DateTimeValue(ref payload, 0);
             val.Value = dt;
             // The slave is selected only after the payload is built. The write itself goes to
             // 0xFD, which reaches only the selected slave.
             if (!SelectSlave(device))
                 return false;
 
-            byte[] y = BuildLongFrame(0xFD, EControlInfo.DataSend, x);
-            if (!SendData(y) || _response != Response.Ok) {
+            byte[] frame = BuildLongFrame(0xFD, EControlInfo.DataSend, payload);
+            if (!SendData(frame) || _response != Response.Ok) {
                 SendDeselect();
                 return false;
             }
@@ -791,12 +786,12 @@ namespace MBusConfigurator {
                 return true;
             }
 
-            byte[] x = new byte[6];
+            byte[] payload = new byte[6];
             // The payload is DIF 0x0C followed by VIF 0x79, and SecAddrValue fills the 4 bytes
             // after them.
-            x[0] = 0x0C;
-            x[1] = 0x79;
-            SecAddrValue val = new SecAddrValue(ref x, 0);
+            payload[0] = 0x0C;
+            payload[1] = 0x79;
+            SecAddrValue val = new SecAddrValue(ref payload, 0);
             val.Value = secAddr;
 
             Cursor.Current = Cursors.WaitCursor;
@@ -831,8 +826,8 @@ namespace MBusConfigurator {
                     if (!SelectSlave(device))
                         return false;
 
-                    byte[] y = BuildLongFrame(0xFD, EControlInfo.DataSend, x);
-                    if (!SendData(y) || _response != Response.Ok) {
+                    byte[] frame = BuildLongFrame(0xFD, EControlInfo.DataSend, payload);
+                    if (!SendData(frame) || _response != Response.Ok) {
                         SendDeselect();
                         return false;
                     }
@@ -860,17 +855,17 @@ namespace MBusConfigurator {
                 return true;
             }
 
-            byte[] x = new byte[3];
+            byte[] payload = new byte[3];
             // The payload is DIF 0x01, VIF 0x7A and then the new primary address.
-            x[0] = 0x01;
-            x[1] = 0x7A;
-            x[2] = priAddr;
+            payload[0] = 0x01;
+            payload[1] = 0x7A;
+            payload[2] = priAddr;
 
             if (!SelectSlave(device))
                 return false;
 
-            byte[] y = BuildLongFrame(0xFD, EControlInfo.DataSend, x);
-            if (!SendData(y) || _response != Response.Ok) {
+            byte[] frame = BuildLongFrame(0xFD, EControlInfo.DataSend, payload);
+            if (!SendData(frame) || _response != Response.Ok) {
                 SendDeselect();
                 return false;
             }
@@ -1027,9 +1022,7 @@ namespace MBusConfigurator {
                         }
                     }
                     else if (response == Response.Ok) {
-                        if (response == Response.Ok) {
-                            System.Threading.Thread.Sleep(500); // wait 500ms after reading the device
-                        }
+                        System.Threading.Thread.Sleep(500); // wait 500ms after reading the device
                     }
                 }
             }
@@ -1068,16 +1061,12 @@ namespace MBusConfigurator {
         /// <summary>Raises the ProgressChanged event.</summary>
         /// <param name="secIdPattern">The current pattern.</param>
         private void RaiseProgressChanged(char[] secIdPattern) {
-            string secIdString = "";
-            foreach (char c in secIdPattern) {
-                secIdString += c;
-            }
+            string secIdString = new string(secIdPattern);
             // Wildcards are shown as 0 in the progress value. For example, "012FFFFF" becomes
             // 1200000 out of 99999999.
             secIdString = secIdString.Replace('F', '0');
 
-            string patternAscii = Encoding.Default.GetString(Encoding.Default.GetBytes(secIdPattern));
-            this.RaiseProgressChanged(Convert.ToInt32(secIdString), 99999999, patternAscii);
+            this.RaiseProgressChanged(Convert.ToInt32(secIdString), 99999999, new string(secIdPattern));
         }
 
         private void RaiseError(string errorText) {
@@ -1118,15 +1107,15 @@ namespace MBusConfigurator {
             int bCnt = 3;
 
             for (int i = 0; i < pattern.Length; i++) {
-                byte x = (byte)(pattern[i] - 0x30);
+                byte digit = (byte)(pattern[i] - 0x30);
                 // Any character above '9', such as 'F', becomes the nibble 0xF, which is a
                 // wildcard in a selection.
-                x = x > 9 ? (byte)0xF : x;
+                digit = digit > 9 ? (byte)0xF : digit;
                 if (i % 2 == 0) {
-                    bPattern[bCnt] = (byte)(x << 4);
+                    bPattern[bCnt] = (byte)(digit << 4);
                 }
                 else {
-                    bPattern[bCnt] += x;
+                    bPattern[bCnt] += digit;
                     bCnt--;
                 }
             }
